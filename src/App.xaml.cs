@@ -19,6 +19,16 @@ namespace WpfApplication
 
     {
 
+        public App()
+
+        {
+
+            ChangeTelerikSettings();
+
+        }
+
+
+
         public static void ChangeTelerikSettings()
 
         {
