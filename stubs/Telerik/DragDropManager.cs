@@ -39,8 +39,6 @@ namespace Telerik.Windows.DragDrop
                 {
                     Child = new ContentControl { Content = args.DragVisual },
                     Placement = PlacementMode.Mouse,
-                    AllowsTransparency = true,
-                    IsHitTestVisible = false,
                     IsOpen = true,
                 };
                 try
