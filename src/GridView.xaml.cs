@@ -102,6 +102,9 @@ namespace WpfApplication
 
                         window.Content = "Pesho";
 
+                        // Closing from the title bar also clears the field, so Open can show a new window.
+                        window.Closed += (s, args) => window = null;
+
 			window.Show();
 
 		}
